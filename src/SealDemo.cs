@@ -253,7 +253,7 @@ namespace WindowsFormsApp1
         {
             string orgId = "XXXX";
             string sealId = "XXXX";
-            String method = "/v3/seals/psn-seal?" + "orgId=" + orgId + "&sealId=" + sealId;
+            String method = "/v3/seals/org-seal?" + "orgId=" + orgId + "&sealId=" + sealId;
             String body = "";
             String type = HttpType.DELETE;
 
