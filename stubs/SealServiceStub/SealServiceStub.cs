@@ -125,16 +125,19 @@ namespace SealServiceStub
                 case "POST /v3/seals/org-seals/create-by-template": return CreateSeal(json, need, "orgId", "sealName");
                 case "POST /v3/seals/org-seals/create-by-image": return CreateSeal(json, need, "orgId", "sealImageFileKey");
                 case "GET /v3/seals/psn-seal-list":
-                    return Page(Seals.Where(s => (String)s["psnId"] == need("psnId")), need);
+                    String psnId = need("psnId");
+                    return Page(Seals.Where(s => (String)s["psnId"] == psnId), need);
                 case "GET /v3/seals/org-own-seal-list":
+                    String orgId = need("orgId");
                     String[] bizTypes = need("sealBizTypes").Split(',');
-                    return Page(Seals.Where(s => (String)s["orgId"] == need("orgId") && bizTypes.Contains((String)s["sealBizType"])), need);
+                    return Page(Seals.Where(s => (String)s["orgId"] == orgId && bizTypes.Contains((String)s["sealBizType"])), need);
                 case "GET /v3/seals/org-authorized-seal-list":
                     need("orgId");
-                    return Page(Authorizations.Where(a => (String)a["orgId"] == need("authorizerOrgId")), need);
+                    String authorizerOrgId = need("authorizerOrgId");
+                    return Page(Authorizations.Where(a => (String)a["orgId"] == authorizerOrgId), need);
                 case "POST /v3/seals/psn-seals/set-default-seal":
                     JObject seal = FindSeal(need, "psnId");
-                    foreach (JObject s in Seals.Where(s => (String)s["psnId"] == need("psnId"))) s["defaultSealFlag"] = s == seal;
+                    foreach (JObject s in Seals.Where(s => (String)s["psnId"] == (String)seal["psnId"])) s["defaultSealFlag"] = s == seal;
                     return null;
                 case "DELETE /v3/seals/psn-seal":
                     Seals.Remove(FindSeal(need, "psnId"));
@@ -155,9 +158,10 @@ namespace SealServiceStub
                     return new JObject { ["authorizationSignUrl"] = prefix + "auth-sign?authId=" + authorization["authId"] };
                 case "POST /v3/seals/org-seals/auth-delete":
                     if (need("deleteType") != "sealIds") throw new StubError(400, "不支持的 deleteType：" + need("deleteType"));
+                    String authOrgId = need("orgId");
                     need("sealIds");
                     String[] sealIds = json["sealIds"].Select(t => (String)t).ToArray();
-                    Authorizations.RemoveAll(a => (String)a["orgId"] == need("orgId") && sealIds.Contains((String)a["sealId"]));
+                    Authorizations.RemoveAll(a => (String)a["orgId"] == authOrgId && sealIds.Contains((String)a["sealId"]));
                     return null;
                 default:
                     throw new StubError(404, "接口不存在：" + route);
@@ -177,8 +181,9 @@ namespace SealServiceStub
 
         private JObject FindSeal(Func<String, String> need, String ownerKey)
         {
-            JObject seal = Seals.FirstOrDefault(s => (String)s[ownerKey] == need(ownerKey) && (String)s["sealId"] == need("sealId"));
-            if (seal == null) throw new StubError(404, "印章不存在：" + need("sealId"));
+            String ownerId = need(ownerKey), sealId = need("sealId");
+            JObject seal = Seals.FirstOrDefault(s => (String)s[ownerKey] == ownerId && (String)s["sealId"] == sealId);
+            if (seal == null) throw new StubError(404, "印章不存在：" + sealId);
             return seal;
         }
 
